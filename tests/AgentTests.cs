@@ -48,14 +48,19 @@ public class AgentTests
 		Assert.Equal("999999", new BaseSDKAgent().getChannelId());
 	}
 
+	[Fact]
+	public void DeviceIdComesFromTheHandlerOrTheDevice()
+	{
+		Assert.Equal("dev1", DebugAgent(new Handler()).getDeviceID());
+		Assert.Equal(SystemInfo.deviceUniqueIdentifier, new BaseSDKAgent().getDeviceID());
+	}
+
 	[Theory]
 	[InlineData(null)]
 	[InlineData("")]
 	public void DeviceIdFallsBackToTheDevice(string hostId)
 	{
-		Assert.Equal("dev1", DebugAgent(new Handler()).getDeviceID());
 		Assert.Equal(SystemInfo.deviceUniqueIdentifier, DebugAgent(new Handler { deviceId = hostId }).getDeviceID());
-		Assert.Equal(SystemInfo.deviceUniqueIdentifier, new BaseSDKAgent().getDeviceID());
 	}
 
 	[Fact]
@@ -85,9 +90,11 @@ public class AgentTests
 		Assert.Equal(50f, agent.getCurBatteryPercent());
 		Assert.Equal(SystemInfo.processorType, agent.getCpuInfo());
 		Assert.Equal(SystemInfo.systemMemorySize.ToString(), agent.getAvailMemory());
+		TextWriter console = Console.Out;
 		StringWriter output = new StringWriter();
 		Console.SetOut(output);
 		agent.installApk("game.apk");
+		Console.SetOut(console);
 		Assert.Contains(new Uri(Path.GetFullPath("game.apk")).AbsoluteUri, output.ToString());
 	}
 
